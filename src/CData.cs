@@ -554,14 +554,14 @@ namespace ImplementUniversalBoard
                         h = distance - 1.1f;
                         break;
                     case 180:
-                        x0 = rh ? 0.4f : 1.4f - distance;
+                        x0 = rh ? 1.4f : 1.4f - distance;
                         y0 = 0.4f;
                         w = distance - 1.1f;
                         h = 0.9f;
                         break;
                     case 270:
                         x0 = 0.4f;
-                        y0 = reverseV ? 0.4f : 1.4f - distance;
+                        y0 = reverseV ? 1.4f : 1.4f - distance;
                         w = 0.9f;
                         h = distance - 1.1f;
                         break;

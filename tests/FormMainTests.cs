@@ -145,5 +145,19 @@ namespace ImplementUniversalBoard.Tests
             Click(false, P(11), P(8));
             Assert.IsEmpty(CData.parts);
         }
+
+        [Test]
+        public void LyingResistorReversedAt180And270_BodyLiesBetweenLeads()
+        {
+            // An opaque body colour, so the body shows over the black hole.
+            CData.clrBodyParts = Color.Blue;
+            Mode("rdbPlace");
+            Choose("抵抗・ダイオード", "180", true, false);
+            Click(true, P(2), P(3));
+            Assert.AreEqual(Color.Blue.ToArgb(), PartsPixel(P(5), P(3)));
+            Choose("抵抗・ダイオード", "270", false, true);
+            Click(true, P(10), P(3));
+            Assert.AreEqual(Color.Blue.ToArgb(), PartsPixel(P(10), P(6)));
+        }
     }
 }
