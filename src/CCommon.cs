@@ -50,33 +50,33 @@ namespace ImplementUniversalBoard
         /// </summary>
         public static void save(string filename)
         {
-            FileStream stream = new FileStream(filename, FileMode.Create, FileAccess.Write);
-            BinaryFormatter f = new BinaryFormatter();
-            f.Serialize(stream, CData.ratio);
-            f.Serialize(stream, CData.x_num);
-            f.Serialize(stream, CData.y_num);
-            f.Serialize(stream, CData.dHole);
-            f.Serialize(stream, CData.bLandBoth);
-            f.Serialize(stream, CData.dLand);
-            f.Serialize(stream, CData.clrBoard);
-            f.Serialize(stream, CData.clrHole);
-            f.Serialize(stream, CData.clrLand);
-            f.Serialize(stream, CData.strFont);
-            f.Serialize(stream, CData.strColor);
-            f.Serialize(stream, CData.txt);
-            f.Serialize(stream, CData.wireWidth);
-            f.Serialize(stream, CData.wireColor);
-            f.Serialize(stream, CData.clrBodyParts);
-            f.Serialize(stream, CData.clrBodySolder);
-            f.Serialize(stream, CData.clrLandParts);
-            f.Serialize(stream, CData.clrLandSolder);
-            f.Serialize(stream, CData.parts);
-            f.Serialize(stream, CData.strParts);
-            f.Serialize(stream, CData.strSolder);
-            f.Serialize(stream, CData.wires);
-            // The stream is closed only when every Serialize call succeeds; an exception leaves
-            // the file handle open and a partly written file behind.
-            stream.Close();
+            using (FileStream stream = new FileStream(filename, FileMode.Create, FileAccess.Write))
+            {
+                BinaryFormatter f = new BinaryFormatter();
+                f.Serialize(stream, CData.ratio);
+                f.Serialize(stream, CData.x_num);
+                f.Serialize(stream, CData.y_num);
+                f.Serialize(stream, CData.dHole);
+                f.Serialize(stream, CData.bLandBoth);
+                f.Serialize(stream, CData.dLand);
+                f.Serialize(stream, CData.clrBoard);
+                f.Serialize(stream, CData.clrHole);
+                f.Serialize(stream, CData.clrLand);
+                f.Serialize(stream, CData.strFont);
+                f.Serialize(stream, CData.strColor);
+                f.Serialize(stream, CData.txt);
+                f.Serialize(stream, CData.wireWidth);
+                f.Serialize(stream, CData.wireColor);
+                f.Serialize(stream, CData.clrBodyParts);
+                f.Serialize(stream, CData.clrBodySolder);
+                f.Serialize(stream, CData.clrLandParts);
+                f.Serialize(stream, CData.clrLandSolder);
+                f.Serialize(stream, CData.parts);
+                f.Serialize(stream, CData.strParts);
+                f.Serialize(stream, CData.strSolder);
+                f.Serialize(stream, CData.wires);
+                // An exception closes the stream but leaves a partly written file behind.
+            }
         }
 
         /// <summary>
@@ -86,34 +86,35 @@ namespace ImplementUniversalBoard
         /// </summary>
         public static void open(string filename)
         {
-            FileStream stream = new FileStream(filename, FileMode.Open, FileAccess.Read);
-            BinaryFormatter f = new BinaryFormatter();
-            // The binder limits what the formatter may create to the types listed in
-            // CLayoutBinder.
-            f.Binder = new CLayoutBinder();
-            CData.ratio = (Decimal)f.Deserialize(stream);
-            CData.x_num = (int)f.Deserialize(stream);
-            CData.y_num = (int)f.Deserialize(stream);
-            CData.dHole = (Decimal)f.Deserialize(stream);
-            CData.bLandBoth = (Boolean)f.Deserialize(stream);
-            CData.dLand = (Decimal)f.Deserialize(stream);
-            CData.clrBoard = (Color)f.Deserialize(stream);
-            CData.clrHole= (Color)f.Deserialize(stream);
-            CData.clrLand = (Color)f.Deserialize(stream);
-            CData.strFont = (Font)f.Deserialize(stream);
-            CData.strColor = (Color)f.Deserialize(stream);
-            CData.txt = (string)f.Deserialize(stream);
-            CData.wireWidth = (int)f.Deserialize(stream);
-            CData.wireColor = (Color)f.Deserialize(stream);
-            CData.clrBodyParts = (Color)f.Deserialize(stream);
-            CData.clrBodySolder = (Color)f.Deserialize(stream);
-            CData.clrLandParts = (Color)f.Deserialize(stream);
-            CData.clrLandSolder = (Color)f.Deserialize(stream);
-            CData.parts = (System.Collections.Generic.List<CEachParts>)f.Deserialize(stream);
-            CData.strParts = (System.Collections.Generic.List<CString>)f.Deserialize(stream);
-            CData.strSolder = (System.Collections.Generic.List<CString>)f.Deserialize(stream);
-            CData.wires = (System.Collections.Generic.List<CWire>)f.Deserialize(stream);
-            stream.Close();
+            using (FileStream stream = new FileStream(filename, FileMode.Open, FileAccess.Read))
+            {
+                BinaryFormatter f = new BinaryFormatter();
+                // The binder limits what the formatter may create to the types listed in
+                // CLayoutBinder.
+                f.Binder = new CLayoutBinder();
+                CData.ratio = (Decimal)f.Deserialize(stream);
+                CData.x_num = (int)f.Deserialize(stream);
+                CData.y_num = (int)f.Deserialize(stream);
+                CData.dHole = (Decimal)f.Deserialize(stream);
+                CData.bLandBoth = (Boolean)f.Deserialize(stream);
+                CData.dLand = (Decimal)f.Deserialize(stream);
+                CData.clrBoard = (Color)f.Deserialize(stream);
+                CData.clrHole= (Color)f.Deserialize(stream);
+                CData.clrLand = (Color)f.Deserialize(stream);
+                CData.strFont = (Font)f.Deserialize(stream);
+                CData.strColor = (Color)f.Deserialize(stream);
+                CData.txt = (string)f.Deserialize(stream);
+                CData.wireWidth = (int)f.Deserialize(stream);
+                CData.wireColor = (Color)f.Deserialize(stream);
+                CData.clrBodyParts = (Color)f.Deserialize(stream);
+                CData.clrBodySolder = (Color)f.Deserialize(stream);
+                CData.clrLandParts = (Color)f.Deserialize(stream);
+                CData.clrLandSolder = (Color)f.Deserialize(stream);
+                CData.parts = (System.Collections.Generic.List<CEachParts>)f.Deserialize(stream);
+                CData.strParts = (System.Collections.Generic.List<CString>)f.Deserialize(stream);
+                CData.strSolder = (System.Collections.Generic.List<CString>)f.Deserialize(stream);
+                CData.wires = (System.Collections.Generic.List<CWire>)f.Deserialize(stream);
+            }
             // The brushes are built from colours, and only the colours are stored in the file, so
             // they are rebuilt here after the colours load.
             CData.brBoard = new SolidBrush(CData.clrBoard);
@@ -127,9 +128,8 @@ namespace ImplementUniversalBoard
             dialog.Filter = "イメージファイル(*.png;*.bmp;*.jpg;*.gif;*.tiff)| *.png;*.bmp;*jpg;*.gif;*.tiff";
             if (dialog.ShowDialog() == DialogResult.OK)
             {
-                // GetExtension keeps the case of the typed name and includes the dot, so ".PNG" or
-                // ".jpeg" falls to the default branch and nothing is saved.
-                switch (System.IO.Path.GetExtension(dialog.FileName))
+                // GetExtension includes the dot; the case of the typed name is ignored.
+                switch (System.IO.Path.GetExtension(dialog.FileName).ToLowerInvariant())
                 {
                     case ".png":
                         bitmap.Save(dialog.FileName, ImageFormat.Png);
@@ -138,6 +138,7 @@ namespace ImplementUniversalBoard
                         bitmap.Save(dialog.FileName, ImageFormat.Bmp);
                         break;
                     case ".jpg":
+                    case ".jpeg":
                         bitmap.Save(dialog.FileName, ImageFormat.Jpeg);
                         break;
                     case ".gif":

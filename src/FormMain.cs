@@ -59,6 +59,14 @@ namespace ImplementUniversalBoard
             float ratio = (float)CData.ratio;
             float padding = 30f;
 
+            // 前回のGraphicsオブジェクトを破棄し、前回のイメージは新しいイメージの表示後に破棄する
+            if (CData.g_parts != null)
+            {
+                CData.g_parts.Dispose();
+                CData.g_solder.Dispose();
+            }
+            Bitmap oldParts = CData.mapParts, oldSolder = CData.mapSolder;
+
             // イメージサイズを基板サイズに合わせて初期化
             CData.mapParts = new Bitmap(
                     (int)(CData.x_num * 2.54f * ratio + padding * 2),
@@ -76,6 +84,8 @@ namespace ImplementUniversalBoard
             // 基板描写
             drawBoardSide(CData.mapParts, CData.g_parts, this.picPartsSide);
             drawBoardSide(CData.mapSolder, CData.g_solder, this.picSolderSide);
+            oldParts.Dispose();
+            oldSolder.Dispose();
 
             // マウス操作された座標から部品の選択取得
             CEachParts selParts = null;

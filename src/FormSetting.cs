@@ -56,11 +56,15 @@ namespace ImplementUniversalBoard
             CData.dLand = nudLandDiameterSolder.Value;
 
             CData.clrBoard = picBoardColor.BackColor;
-            // The brush is rebuilt next to its colour so the two stay in step for later drawing.
+            // The brush is rebuilt next to its colour so the two stay in step for later drawing; the
+            // old one is released first.
+            CData.brBoard.Dispose();
             CData.brBoard = new SolidBrush(CData.clrBoard);
             CData.clrLand = picLandColor.BackColor;
+            CData.brLand.Dispose();
             CData.brLand = new SolidBrush(CData.clrLand);
             CData.clrHole = picHoleColor.BackColor;
+            CData.brHole.Dispose();
             CData.brHole = new SolidBrush(CData.clrHole);
 
             // Alpha comes from the transparency box and RGB from the swatch, whose own alpha is

@@ -103,8 +103,13 @@ namespace ImplementUniversalBoard.Tests
             Mode("rdbSelect");
             Hover(true, P(4), P(4));
             Assert.AreEqual(Color.Red.ToArgb(), PartsPixel(P(4), P(4)));
+            Bitmap shownImage = CData.mapParts;
+            Graphics shownGraphics = CData.g_parts;
             Hover(true, P(6), P(6));
             Assert.AreNotEqual(Color.Red.ToArgb(), PartsPixel(P(4), P(4)));
+            // Each redraw releases the image and Graphics of the one before.
+            Assert.Throws<ArgumentException>(() => shownImage.GetPixel(0, 0));
+            Assert.Throws<ArgumentException>(() => shownGraphics.Clear(Color.White));
         }
 
         [Test]
